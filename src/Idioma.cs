@@ -304,9 +304,8 @@ public class Idioma : MonoBehaviour
 
          CompartilharPanelTextTopMenu.text = "Share";
 
-         // The English branch leaves DoacaoPanelTextButtonDoar untouched, so that button keeps its
-         // scene text or the last Spanish text.
          DoacaoPanelTextTopMenu.text = "I want to help";
+         DoacaoPanelTextButtonDoar.text = "Donate";
          DoacaoPanelTextButtonDoarUmDolar.text = "$1";
          DoacaoPanelTextButtonDoarCincoDolares.text = "$5";
          DoacaoPanelTextButtonDoarDezDolares.text = "$10";

@@ -76,9 +76,7 @@ public class MenuGarnomex : MonoBehaviour
 
     public void CompartilharSMS()
     {
-        // The argument order differs from the other share calls: the message comes first and the
-        // filter is empty.
-        AndroidSocialGate.StartShareIntent("Hey Master! Try the auto loot system for D&D 5e:\n https://play.google.com/store/apps/details?id=com.Garnomex.LootEN", "message", string.Empty);
+        AndroidSocialGate.StartShareIntent("message", "Hey Master! Try the auto loot system for D&D 5e:\n https://play.google.com/store/apps/details?id=com.Garnomex.LootEN", string.Empty);
     }
 
     public void CompartilharGooglePlus()

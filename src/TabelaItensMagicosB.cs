@@ -177,10 +177,9 @@ public class TabelaItensMagicosB : MonoBehaviour {
 			LootText.text = "Robe of useful items.";
             itemB = LootText.text;
 		}
-		// Rolls 96 and 97 both give the same item, so it has a 2% chance.
 		if(D100 == 97){
 			totalroll =0;
-			LootText.text = "Robe of useful items.";
+			LootText.text = "Rope of climbing.";
             itemB = LootText.text;
 		}
 		if(D100 == 98){

@@ -91,10 +91,9 @@ public class TabelaItensMagicosF : MonoBehaviour {
 			LootText.text = "Javelin of lightning.";
             itemF = LootText.text;
 		}
-		// This band shows the same text as 42 to 43, so that item has a 4% chance in total.
 		if(D100 >= 44 && D100 <= 45){
 			totalroll =0;
-			LootText.text = "Javelin of lightning.";
+			LootText.text = "Pearl of power.";
             itemF = LootText.text;
 		}
 		if(D100 >= 46 && D100 <= 47){

@@ -454,11 +454,10 @@ public class TabelaItensMagicosG : MonoBehaviour
             LootText.text = "Ring of spell storing.";
             itemG = LootText.text;
         }
-        // 70 and 71 give the same text, so this item comes up on 2 of the 100 results.
         if (D100 == 71)
         {
             totalroll = 0;
-            LootText.text = "Ring of spell storing.";
+            LootText.text = "Ring of the ram.";
             itemG = LootText.text;
         }
         if (D100 == 72)

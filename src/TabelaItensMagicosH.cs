@@ -69,8 +69,6 @@ public class TabelaItensMagicosH : MonoBehaviour
             itemH = LootText.text;
         }
 
-        // The pairs 15–16 and 17–18 show identical text, so this item comes up on 4 of the 100
-        // results.
         if (D100 >= 15 && D100 <= 16)
         {
             totalroll = 0;
@@ -82,7 +80,7 @@ public class TabelaItensMagicosH : MonoBehaviour
         {
             totalroll = 0;
 
-            LootText.text = "Crystal ball (very rare version).";
+            LootText.text = "Ring of regeneration.";
             itemH = LootText.text;
         }
         if (D100 >= 19 && D100 <= 20)

@@ -191,7 +191,7 @@ public class TabelaItensMagicosI : MonoBehaviour
         if (61 >= D100 && D100 >= 60) //60 - 61
         {
             totalroll = 0;
-            LootText.text = "Armor, +3 leather.";
+            LootText.text = "Armor, +1 plate.";
             itemI = LootText.text;
         }
 
