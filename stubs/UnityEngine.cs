@@ -103,7 +103,7 @@ namespace UnityEngine
         static readonly List<(double due, MonoBehaviour target, string method)> invokes = new List<(double, MonoBehaviour, string)>();
         static int frame;
 
-        public static double time
+        static double time
         {
             get { return frame / 60.0; }
         }
