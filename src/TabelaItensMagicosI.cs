@@ -284,7 +284,7 @@ public class TabelaItensMagicosI : MonoBehaviour
             if (12 == D12)
             {
                 totalroll = 0;
-                ArmaduraTxT = "Armor, +3 plate4.";
+                ArmaduraTxT = "Armor, +3 plate.";
             }
 
             // The subtable text keeps its own period inside the parentheses. For example, D12 = 4

@@ -203,8 +203,7 @@ public class TabelaSolo : MonoBehaviour
                         }
                         ResultadoTabelaSolo = totalroll.ToString();
                         ScriptBotaoRollTS.ResultadoTabelaS = ResultadoTabelaSolo;
-                        // D6 here still holds the last of the four dice summed above. For dice 2,
-                        // 5, 1, 4 the text is 1200 CP and 40 EP.
+                        D6 = Random.Range(1,7);
                         LootText.text = totalroll * 100 + " " + PecasCobrePC + "\r\n" + D6 * 10 + " " + PecasElectroPE;
                     }
 
@@ -315,8 +314,7 @@ public class TabelaSolo : MonoBehaviour
                         }
                         ResultadoTabelaSolo = totalroll.ToString();
                         ScriptBotaoRollTS.ResultadoTabelaS = ResultadoTabelaSolo;
-                        // As at the medium level, D6 is the last of the four dice, giving 100..600
-                        // GP beside 400..2400 SP.
+                        D6 = Random.Range(1,7);
                         LootText.text = totalroll*100 + " " + PecasPrataPP + "\r\n" + D6 * 100  + " " + PecasOuroPO;
                     }
 

@@ -83,7 +83,7 @@ public class TablesTest
         Scene.Start();
         TabelaItensMagicosI table = Scene.Get<TabelaItensMagicosI>();
         string[] armors = { "+2 half plate", "+2 half plate", "+2 plate", "+2 plate", "+3 studded leather", "+3 studded leather",
-            "+3 breastplate", "+3 breastplate", "+3 splint", "+3 splint", "+3 half plate", "+3 plate4" };
+            "+3 breastplate", "+3 breastplate", "+3 splint", "+3 splint", "+3 half plate", "+3 plate" };
         for (int d12 = 1; d12 <= 12; d12++)
         {
             Scene.RollUntil(table.ItensMagicosI, () => table.D100 == 76 && table.D12 == d12);
