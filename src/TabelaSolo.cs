@@ -109,7 +109,7 @@ public class TabelaSolo : MonoBehaviour
                     {
                         totalroll = 0;
     
-                        for(int x = 1; x <= 5; x++)
+                        for(int i = 1; i <= 5; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -128,7 +128,7 @@ public class TabelaSolo : MonoBehaviour
                     {
                         totalroll = 0;
     
-                        for(int y = 1; y <= 4; y++)
+                        for(int i = 1; i <= 4; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -144,7 +144,7 @@ public class TabelaSolo : MonoBehaviour
                     {
                         totalroll = 0;
     
-                        for(int ad = 1; ad <= 3; ad++)
+                        for(int i = 1; i <= 3; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -160,7 +160,7 @@ public class TabelaSolo : MonoBehaviour
                     {
                         totalroll = 0;
     
-                        for(int @as = 1; @as <= 3; @as++)
+                        for(int i = 1; i <= 3; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -194,7 +194,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 <=  30)
                     {
                         totalroll = 0;
-                        for(int bs = 1; bs <= 4; bs++)
+                        for(int i = 1; i <= 4; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -210,7 +210,7 @@ public class TabelaSolo : MonoBehaviour
                         if(D100 >=  31 && D100 <=  60)
                     {
                         totalroll = 0;
-                        for(int bt = 1; bt <= 6; bt++)
+                        for(int i = 1; i <= 6; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -222,7 +222,7 @@ public class TabelaSolo : MonoBehaviour
                         // between clicks. With six dice summing 21 and two summing 7, this shows
                         // 210 SP and 70 GP.
                         totalrollDois = 0;
-                        for(int bu = 1; bu <= 2; bu++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -237,7 +237,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >= 61 && D100 <=  70)
                     {
                         totalroll = 0;
-                        for(int bv = 1; bv <= 3; bv++)
+                        for(int i = 1; i <= 3; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -245,7 +245,7 @@ public class TabelaSolo : MonoBehaviour
                                 Debug.Log (roll);
                         }
                         totalrollDois = 0;
-                        for(int bw = 1; bw <= 2; bw++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -260,7 +260,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >=  71 && D100 <=  95)
                     {
                         totalroll = 0;
-                        for(int bx = 1; bx <= 4; bx++)
+                        for(int i = 1; i <= 4; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -275,7 +275,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >= 96 && D100 <=  100)
                     {
                         totalroll = 0;
-                        for(int by = 1; by <= 2; by++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -284,7 +284,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int bz = 1; bz <= 3; bz++)
+                        for(int i = 1; i <= 3; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -305,7 +305,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 <=  20)
                     {
                         totalroll = 0;
-                        for(int ca = 1; ca <= 4; ca++)
+                        for(int i = 1; i <= 4; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -323,7 +323,7 @@ public class TabelaSolo : MonoBehaviour
                         totalroll = 0;
                         // A loop bound of 1 rolls exactly one die, so each total here is 1..6
                         // before scaling.
-                        for(int cb = 1; cb <= 1; cb++)
+                        for(int i = 1; i <= 1; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -332,7 +332,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int cc = 1; cc <= 1; cc++)
+                        for(int i = 1; i <= 1; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -347,7 +347,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >= 36 && D100 <=  75)
                     {
                         totalroll = 0;
-                        for(int cd = 1; cd <= 2; cd++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -356,7 +356,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int ce = 1; ce <= 1; ce++)
+                        for(int i = 1; i <= 1; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -371,7 +371,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >= 76 && D100 <=  100)
                     {
                         totalroll = 0;
-                        for(int cf = 1; cf <= 2; cf++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -380,7 +380,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int cg = 1; cg <= 2; cg++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -402,7 +402,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 <=  15)
                     {
                         totalroll = 0;
-                        for(int ch = 1; ch <= 2; ch++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -411,7 +411,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int ci = 1; ci <= 8; ci++)
+                        for(int i = 1; i <= 8; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -426,7 +426,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >=  16 && D100 <=  55)
                     {
                         totalroll = 0;
-                        for(int cj = 1; cj <= 1; cj++)
+                        for(int i = 1; i <= 1; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -435,7 +435,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int ck = 1; ck <= 1; ck++)
+                        for(int i = 1; i <= 1; i++)
                         {
 
                             D6 = Random.Range(1,7);
@@ -451,7 +451,7 @@ public class TabelaSolo : MonoBehaviour
                     if(D100 >=  56 && D100 <=  100)
                     {
                         totalroll = 0;
-                        for(int cl = 1; cl <= 1; cl++)
+                        for(int i = 1; i <= 1; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
@@ -460,7 +460,7 @@ public class TabelaSolo : MonoBehaviour
                         }
 
                         totalrollDois = 0;
-                        for(int cm = 1; cm <= 2; cm++)
+                        for(int i = 1; i <= 2; i++)
                         {
                             D6 = Random.Range(1,7);
                             roll = D6;
