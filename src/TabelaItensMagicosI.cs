@@ -44,7 +44,7 @@ public class TabelaItensMagicosI : MonoBehaviour
         // These ifs are not chained with else. The bands must stay disjoint and together cover
         // 1..100, so exactly one branch writes LootText per roll. Band width sets the odds: a
         // 5-value band is 5%, a 3-value band 3%, a 2-value band 2%.
-        if ( (5) >= D100) //1 - 5
+        if (5 >= D100) //1 - 5
         {
             totalroll = 0;
             LootText.text = "Defender.";
