@@ -17,7 +17,7 @@ public class InterfaceTest
         return Scene.Object(button).GetComponent<RectTransform>().anchoredPosition.y;
     }
 
-    // Job 11: every text is written at start, in that language.
+    // Every text is written at start, in that language.
     [Theory]
     [InlineData("EN", "Quit", "Horde", "Ranger", "Share", "Donate", "Remove Ads", "Version", 192)]
     [InlineData("ES", "Salir", "Tesoros", "Explorador", "Compartir", "Donar", "Quitar anuncios", "Versión", 160)]
@@ -55,7 +55,6 @@ public class InterfaceTest
         Assert.Equal(new Vector3(0, 0, 0), Scene.Object("RemoverAnuncioGO").transform.localPosition);
     }
 
-    // Job 12.
     [Theory]
     [InlineData("", "2 3 4 5 6 7 8 9 10 ")]
     [InlineData("1", "1 2 3 4 5 6 7 8 9 10")]
@@ -72,7 +71,7 @@ public class InterfaceTest
         Assert.Equal(depois, string.Join(" ", itens.Select(f => f.GetValue(grupo))));
     }
 
-    // Job 19; between -230 and -180 nothing changes.
+    // Between -230 and -180 nothing changes.
     [Theory]
     [InlineData(-250, 0f, false)]
     [InlineData(-100, 0.3f, true)]
@@ -93,7 +92,6 @@ public class InterfaceTest
         Assert.True(Scene.Get<Home>().inHomeBool);
     }
 
-    // Job 20.
     [Fact]
     public void ClipboardGivesTheTextBack()
     {

@@ -6,7 +6,6 @@ public class MenuTest
     const string Convite = "Try the auto loot system for D&D 5e:";
     const string Loja = "https://play.google.com/store/apps/details?id=com.Garnomex.LootEN";
 
-    // Job 13.
     [Fact]
     public void OpensAndClosesThePanels()
     {
@@ -24,7 +23,6 @@ public class MenuTest
         Assert.False(Scene.Object("RollDicePanel").activeSelf);
     }
 
-    // Job 14.
     [Fact]
     public void OpensTheLinks()
     {
@@ -35,7 +33,7 @@ public class MenuTest
         Assert.Equal("OpenURL: http://loot-app.example", Scene.Printed(menu.SobreLinkGarnomexButton).Trim());
     }
 
-    // Job 15: each share carries the invitation with the store link as its message.
+    // Each share carries the invitation with the store link as its message.
     [Theory]
     [InlineData("CompartilharWhats", "Share on WhatsApp", "whatsapp")]
     [InlineData("CompartilharFace", "Share on Facebook", "facebook.katana")]
@@ -60,7 +58,7 @@ public class MenuTest
         Assert.Equal("Google+ share: \"Hey Master! " + Convite + " " + Loja + "\"", Scene.Printed(Scene.Get<MenuGarnomex>().CompartilharGooglePlus).Trim());
     }
 
-    // Job 16: the mail comes once, one second after the click.
+    // The mail comes once, one second after the click.
     [Fact]
     public void WritesToTheMakersOneSecondLater()
     {
@@ -72,7 +70,6 @@ public class MenuTest
         Assert.Equal("", Scene.Printed(() => Scene.Frames(120)));
     }
 
-    // Job 17.
     [Fact]
     public void OpensAndClosesTheScrollPanel()
     {
@@ -90,7 +87,6 @@ public class MenuTest
             menu.FechaAnimacaoEscolhaNivel.GetBool("PanelNivelAtiva"), menu.FechaAnimacaoEscolhaClasse.GetBool("PanelClasseAtiva") });
     }
 
-    // Job 18.
     [Fact]
     public void QuitStopsThePlayer()
     {

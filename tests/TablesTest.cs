@@ -17,7 +17,7 @@ public class TablesTest
         return text;
     }
 
-    // Jobs 1-9: the first band and the last, 100.
+    // The first band and the last, 100.
     [Theory]
     [InlineData("A", "Potion of healing.", "Driftglobe.")]
     [InlineData("B", "Potion of greater healing.", "Wand of secrets.")]

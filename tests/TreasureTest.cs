@@ -10,7 +10,6 @@ public class TreasureTest
         return Scene.Get<TabelaSolo>();
     }
 
-    // Job 10.
     [Fact]
     public void RollsCoinsForTheChallenge()
     {
